@@ -54,7 +54,7 @@ namespace ChemSteer
 		
 		public int Get_CompIndex()
 		{
-			int argret = 0;
+			int argret = Index;
 			return argret;
 		}
 	}
