@@ -54,8 +54,7 @@ namespace ChemSteer
 		
 		public int Get_CompIndex()
 		{
-			int argret = Index;
-			return argret;
+			return Index;
 		}
 	}
 }
