@@ -31,7 +31,7 @@ namespace MSDBGrid.Stubs
         /// <summary>Makes the event's call on every connected sink.</summary>
         public void Raise(Action<DBGridEvents> eventCall)
         {
-            foreach (DBGridEvents sink in new List<DBGridEvents>(this.m_Sinks.Values))
+            foreach (DBGridEvents sink in this.m_Sinks.Values)
             {
                 eventCall(sink);
             }
